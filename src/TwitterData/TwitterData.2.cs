@@ -1,0 +1,20 @@
+namespace RennoLia.Shared.TwitterData
+{
+    public enum ReplySettings
+    {
+        /// <summary>
+        /// Members map to ordinals in declaration order, so append new values rather than inserting
+        /// them.
+        /// </summary>
+        Everyone,
+        Followers,
+        MentionnedUsers
+    }
+
+    public enum ReferenceType
+    {
+        Quoted,
+        RepliedTo,
+        Retweeted
+    }
+}
