@@ -1,5 +1,13 @@
 namespace RennoLia.Shared.NieuwsNationaal
 {
+    public class Link
+    {
+        public string rel { get; set; }
+        public string type { get; set; }
+        public string href { get; set; }
+        public string title { get; set; }
+    }
+
     public class Translation
     {
         public string language { get; set; }

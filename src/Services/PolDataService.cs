@@ -1,6 +1,5 @@
 using RennoLia.Shared.CBS;
 using RennoLia.Shared.CBS.MisdaadCijfersMaandelijks;
-using RennoLia.Shared.CBS.MisdrijvenCijfers;
 using RennoLia.Shared.CBS.SoortMisdrijf;
 using RennoLia.Shared.CBS.WijkenEnBuurten;
 using RennoLia.Shared.Eigenaargezocht;

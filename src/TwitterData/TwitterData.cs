@@ -7,6 +7,21 @@ namespace RennoLia.Shared.TwitterData
     {
         public List<Tweet> Tweets { get; set; }
     }
+    /// <summary>
+    /// One tweet as the back end relays it; read with Newtonsoft.Json, which matches the member
+    /// names without regard to case.
+    /// </summary>
+    public class Tweet
+    {
+        public string Id { get; set; }
+        public string Text { get; set; }
+        public string AuthorId { get; set; }
+        public DateTime? CreatedAt { get; set; }
+        public Attachments Attachments { get; set; }
+        public Entities Entities { get; set; }
+        public PublicMetrics PublicMetrics { get; set; }
+        public ReplySettings? ReplySettings { get; set; }
+    }
     public class Attachments
     {
         public List<Medium> Media { get; set; }
