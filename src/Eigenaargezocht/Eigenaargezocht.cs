@@ -37,13 +37,10 @@ namespace RennoLia.Shared.Eigenaargezocht
         public string altText { get; set; }
     }
 
-    /// <summary>
-    /// Whole numbers only, so fractional coordinates cannot be stored.
-    /// </summary>
     public class Locaty
     {
-        public int latitude { get; set; }
-        public int longitude { get; set; }
+        public float latitude { get; set; }
+        public float longitude { get; set; }
     }
 
     /// <summary>

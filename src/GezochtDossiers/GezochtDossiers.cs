@@ -37,14 +37,10 @@ namespace RennoLia.Shared.GezochtDossiers
         public string altText { get; set; }
     }
 
-    /// <summary>
-    /// Whole numbers only. The Gezochtpersonen and Gezocht namespaces use float for the same
-    /// members.
-    /// </summary>
     public class Locaty
     {
-        public int latitude { get; set; }
-        public int longitude { get; set; }
+        public float latitude { get; set; }
+        public float longitude { get; set; }
     }
 
     public class Video

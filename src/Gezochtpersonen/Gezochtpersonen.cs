@@ -196,7 +196,7 @@ namespace RennoLia.Shared.Gezochtpersonen
     }
 
     /// <summary>
-    /// float, unlike the int Locaty in the other feed namespaces, so fractional coordinates are
+    /// float, as in the other feed namespaces the services read, so fractional coordinates are
     /// kept. A float holds about 7 significant digits, so 52.370216 keeps roughly its first 7.
     /// </summary>
     public class Locaty

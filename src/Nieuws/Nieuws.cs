@@ -35,12 +35,8 @@ namespace RennoLia.Shared.Nieuws
 
     public class Locaty
     {
-        /// <summary>
-        /// Whole numbers only. A coordinate such as 52.37 cannot be held here, unlike the float
-        /// Locaty in the Gezocht and Gezochtpersonen namespaces.
-        /// </summary>
-        public int latitude { get; set; }
-        public int longitude { get; set; }
+        public float latitude { get; set; }
+        public float longitude { get; set; }
     }
 
     /// <summary>

@@ -27,11 +27,8 @@ namespace RennoLia.Shared.NieuwsNationaal
 
     public class Locaty
     {
-        /// <summary>
-        /// Stored as integers, so fractional coordinates cannot be held here.
-        /// </summary>
-        public int latitude { get; set; }
-        public int longitude { get; set; }
+        public float latitude { get; set; }
+        public float longitude { get; set; }
     }
 
     /// <summary>

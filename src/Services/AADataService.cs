@@ -30,7 +30,7 @@ namespace RennoLia.Shared.Services
         {
             // Unlike GetWijkDataForUser, the whole agent list is attached without filtering. A
             // null body from either call throws on the assignment below.
-            WijkAgentObject wobj = await _httpClient.GetFromJsonAsync<WijkAgentObject>("api/wijkagenten");
+            WijkAgentObject wobj = await _httpClient.GetFromJsonAsync<WijkAgentObject>("api/wijkagenten", PolDataService.FeedReadOptions);
             // wijknaam is appended as-is, so it must already be a valid path segment.
             var returnvalue = await _httpClient.GetFromJsonAsync<WijkData>("wijk/WijkData/" + wijknaam);
             returnvalue.wjkAgenten = wobj.wijkAgenten;
@@ -43,7 +43,7 @@ namespace RennoLia.Shared.Services
             var returnvalue = await _httpClient.GetFromJsonAsync<WijkData>("wijk/WijkData/User?id="+id);
             WijkData wd = returnvalue;
             
-            WijkAgentObject wobj = await _httpClient.GetFromJsonAsync<WijkAgentObject>("api/wijkagenten");
+            WijkAgentObject wobj = await _httpClient.GetFromJsonAsync<WijkAgentObject>("api/wijkagenten", PolDataService.FeedReadOptions);
             // Keeps agents whose werkgebied contains the lower-cased wijkNaam with every "assen-"
             // removed, e.g. "Assen-Noord" gives "noord". If that leaves an empty string, every
             // agent matches; a null werkgebied throws.

@@ -29,7 +29,7 @@ namespace RennoLia.Shared.Services
         /// </summary>
         public async Task<List<Nieuwsberichten>> GetPolNationalNews()
         {
-            var response = await _httpClient.GetFromJsonAsync<NieuwsNationaalObject>("api/nieuwsnationaal");
+            var response = await _httpClient.GetFromJsonAsync<NieuwsNationaalObject>("api/nieuwsnationaal", PolDataService.FeedReadOptions);
 
             List<Nieuwsberichten> l = response.nieuwsberichten;
             return l;

@@ -11,12 +11,19 @@ using RennoLia.Shared.WijkAgentData;
 using RennoLia.Shared.WijkBoaData;
 using Newtonsoft.Json;
 using System.Net.Http.Json;
+using System.Text.Json;
+using System.Text.Json.Serialization;
 
 namespace RennoLia.Shared.Services
 {
     public class PolDataService
     {
         private readonly HttpClient _httpClient;
+
+        /// <summary>
+        /// Web defaults that fill the feed types' get-only lists in place instead of skipping them.
+        /// </summary>
+        internal static readonly JsonSerializerOptions FeedReadOptions = new(JsonSerializerDefaults.Web) { PreferredObjectCreationHandling = JsonObjectCreationHandling.Populate };
 
         public PolDataService(HttpClient httpClient)
         {
@@ -25,7 +32,7 @@ namespace RennoLia.Shared.Services
 
         public async Task<List<RennoLia.Shared.NieuwsNationaal.Nieuwsberichten>> GetNationalNews()
         {
-            var response = await _httpClient.GetFromJsonAsync<RennoLia.Shared.NieuwsNationaal.NieuwsNationaalObject>("api/nieuwsnationaal");
+            var response = await _httpClient.GetFromJsonAsync<RennoLia.Shared.NieuwsNationaal.NieuwsNationaalObject>("api/nieuwsnationaal", FeedReadOptions);
 
             // Items with the same title are collapsed to the first one.
             List<RennoLia.Shared.NieuwsNationaal.Nieuwsberichten> l = response.nieuwsberichten.DistinctBy(n => n.titel).ToList();
@@ -34,7 +41,7 @@ namespace RennoLia.Shared.Services
         }
         public async Task<List<RennoLia.Shared.Nieuws.Nieuwsberichten>> GetLocalNews()
         {
-            var response = await _httpClient.GetFromJsonAsync<Shared.Nieuws.NieuwsObject>("api/nieuwslokaal");
+            var response = await _httpClient.GetFromJsonAsync<Shared.Nieuws.NieuwsObject>("api/nieuwslokaal", FeedReadOptions);
 
             List<RennoLia.Shared.Nieuws.Nieuwsberichten> l = response.nieuwsberichten.DistinctBy(n => n.titel).ToList();
 
@@ -51,28 +58,28 @@ namespace RennoLia.Shared.Services
 
         public async Task<List<RennoLia.Shared.VermistOngeidentificeerd.Ongeidentificeerden>> GetVermistOngeidentificeerden()
         {
-            var response = await _httpClient.GetFromJsonAsync<RennoLia.Shared.VermistOngeidentificeerd.VermistOngeidentificeerd>("api/vermistongeidentifiseerd");
+            var response = await _httpClient.GetFromJsonAsync<RennoLia.Shared.VermistOngeidentificeerd.VermistOngeidentificeerd>("api/vermistongeidentifiseerd", FeedReadOptions);
 
             List<RennoLia.Shared.VermistOngeidentificeerd.Ongeidentificeerden> v = response.ongeidentificeerden;
             return v;
         }
         public async Task<List<RennoLia.Shared.VermisteKinderen.Vermisten>> GetVermisteKinderen()
         {
-            var response = await _httpClient.GetFromJsonAsync<RennoLia.Shared.VermisteKinderen.VermisteKind>("api/vermistekinderen");
+            var response = await _httpClient.GetFromJsonAsync<RennoLia.Shared.VermisteKinderen.VermisteKind>("api/vermistekinderen", FeedReadOptions);
 
             List<RennoLia.Shared.VermisteKinderen.Vermisten> v = response.vermisten;
             return v;
         }
         public async Task<List<RennoLia.Shared.VermisteVolwassenen.Vermist>> GetVermisteVolwassenen()
         {
-            var response = await _httpClient.GetFromJsonAsync<RennoLia.Shared.VermisteVolwassenen.VermisteVolwassene>("api/vermistevolwassenen");
+            var response = await _httpClient.GetFromJsonAsync<RennoLia.Shared.VermisteVolwassenen.VermisteVolwassene>("api/vermistevolwassenen", FeedReadOptions);
 
             List<RennoLia.Shared.VermisteVolwassenen.Vermist> v = response.vermisten;
             return v;
         }
         public async Task<List<Wijkagentenn>> GetWijkAgenten()
         {
-            var response = await _httpClient.GetFromJsonAsync<WijkAgentObject>("api/wijkagenten");
+            var response = await _httpClient.GetFromJsonAsync<WijkAgentObject>("api/wijkagenten", FeedReadOptions);
 
             List<Wijkagentenn> l = response.wijkAgenten;
             return l;
@@ -92,13 +99,13 @@ namespace RennoLia.Shared.Services
         }
         public async Task<List<Shared.Eigenaargezocht.Opsporingsberichten>> GetGezochtEigenaar()
         {
-            var response = await _httpClient.GetFromJsonAsync<EigenaargezochtObject>("api/eigenaargezocht");
+            var response = await _httpClient.GetFromJsonAsync<EigenaargezochtObject>("api/eigenaargezocht", FeedReadOptions);
             List<Shared.Eigenaargezocht.Opsporingsberichten> l = response.opsporingsberichten;
             return l;
         }
         public async Task<List<Shared.GezochtDossiers.Opsporingsberichten>> GetGezochtDossiers()
         {
-            var response = await _httpClient.GetFromJsonAsync<Shared.GezochtDossiers.GezochtDossiersObject>("api/gezochtdossiers");
+            var response = await _httpClient.GetFromJsonAsync<Shared.GezochtDossiers.GezochtDossiersObject>("api/gezochtdossiers", FeedReadOptions);
             List<Shared.GezochtDossiers.Opsporingsberichten> l = response.opsporingsberichten;
             return l;
         }

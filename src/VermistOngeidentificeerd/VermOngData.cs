@@ -66,7 +66,7 @@ namespace RennoLia.Shared.VermistOngeidentificeerd
     }
 
     /// <summary>
-    /// Floats here, unlike the int coordinates in the officer data.
+    /// Floats here, as in the officer data.
     /// </summary>
     public class Locaty
     {

@@ -38,13 +38,10 @@ namespace RennoLia.Shared.WijkAgentData
         public string? title { get; set; }
     }
 
-    /// <summary>
-    /// Coordinates are int here, so fractional degrees are lost on deserialization.
-    /// </summary>
     public class Locaty
     {
-        public int latitude { get; set; }
-        public int longitude { get; set; }
+        public float latitude { get; set; }
+        public float longitude { get; set; }
     }
 
     /// <summary>
