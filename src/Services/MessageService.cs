@@ -1,5 +1,6 @@
 using RennoLia.Shared.Vermist;
 using IdentityModel.Client;
+using System.Globalization;
 using System.Net.Http.Json;
 using System.Security.Claims;
 
@@ -33,7 +34,7 @@ namespace RennoLia.Shared.Services
             _httpClient.SetBearerToken(BearerToken);
             // Path order is city, type, distance, longitude, then latitude; the server route
             // depends on it.
-            string accountProps = cityId.ToString() + "/" + typeId.ToString() + "/" + maxDistance.ToString() + "/" + loc.Longitude.ToString() + "/" + loc.Latitude.ToString();
+            string accountProps = cityId.ToString() + "/" + typeId.ToString() + "/" + maxDistance.ToString() + "/" + loc.Longitude.ToString(CultureInfo.GetCultureInfo("en-US")) + "/" + loc.Latitude.ToString(CultureInfo.GetCultureInfo("en-US"));
             return await _httpClient.GetFromJsonAsync<List<Message>>("api/Message/" + accountProps);
         }
     }

@@ -29,7 +29,7 @@ namespace RennoLia.Shared.Services
         {
             try
             {
-                await _httpClient.GetAsync("api/sysm/SendSysMessage?msg=" + message);
+                await _httpClient.GetAsync("api/sysm/SendSysMessage?msg=" + Uri.EscapeDataString(message));
 
             }
             catch (Exception ex)

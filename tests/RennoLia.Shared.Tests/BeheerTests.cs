@@ -33,10 +33,10 @@ public class BeheerTests
         var api = new FakeApi();
         var service = new SysService(new HttpClient(api), new Navigation("http://app.test/client/"));
 
-        await service.SendSysMessage("hallo");
+        await service.SendSysMessage("Onderhoud & storing");
         await new SysService(new HttpClient(new ThrowingHandler()), new Navigation("http://app.test/")).SendSysMessage("x");
 
-        Assert.Equal("http://app.test/client/api/sysm/SendSysMessage?msg=hallo", api.Requests.Single().Uri.ToString());
+        Assert.Equal("http://app.test/client/api/sysm/SendSysMessage?msg=Onderhoud%20%26%20storing", api.Requests.Single().Uri.AbsoluteUri);
     }
 
     class ThrowingHandler : HttpMessageHandler
