@@ -8,18 +8,18 @@ namespace RennoLia.Shared.Nieuws
     /// here is separate from a same-named type in another feed namespace even when the members
     /// match.
     /// </summary>
+    public class Translation
+    {
+        public string language { get; set; }
+        public string id { get; set; }
+    }
+
     public class Link
     {
         public string rel { get; set; }
         public string type { get; set; }
         public string href { get; set; }
         public string title { get; set; }
-    }
-
-    public class Translation
-    {
-        public string language { get; set; }
-        public string id { get; set; }
     }
 
     public class Alinea
