@@ -44,12 +44,8 @@ namespace RennoLia.Shared.NationaleOpsporingslijst
 
     public class Locaty
     {
-        /// <summary>
-        /// Whole numbers only, so any fractional part of a coordinate cannot be stored in this
-        /// type.
-        /// </summary>
-        public int latitude { get; set; }
-        public int longitude { get; set; }
+        public float latitude { get; set; }
+        public float longitude { get; set; }
     }
 
     /// <summary>

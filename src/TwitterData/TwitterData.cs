@@ -81,8 +81,8 @@ namespace RennoLia.Shared.TwitterData
     }
     public class ReferencedTweet
     {
-        public string Id { get; }
-        public ReferenceType? Type { get; }
+        public string Id { get; set; }
+        public ReferenceType? Type { get; set; }
     }
 
    

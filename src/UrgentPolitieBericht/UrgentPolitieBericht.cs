@@ -34,12 +34,8 @@ namespace RennoLia.Shared.UrgentPolitieBericht
 
     public class Locaty
     {
-        /// <summary>
-        /// Typed int, so only whole-number JSON values bind. The Vermist model holds the same keys
-        /// as float.
-        /// </summary>
-        public int latitude { get; set; }
-        public int longitude { get; set; }
+        public float latitude { get; set; }
+        public float longitude { get; set; }
     }
 
     public class Video

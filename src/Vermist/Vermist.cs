@@ -103,8 +103,8 @@ namespace RennoLia.Shared.Vermist
     }
 
     /// <summary>
-    /// Coordinates are float here, but the UrgentPolitieBericht model uses int for the same keys,
-    /// so the two Locaty types are not interchangeable.
+    /// Coordinates are float here, as in the UrgentPolitieBericht model, but the two Locaty types
+    /// are distinct and not interchangeable.
     /// </summary>
     public class Locaty
     {

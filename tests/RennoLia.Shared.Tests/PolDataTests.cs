@@ -68,13 +68,15 @@ public class PolDataTests
             ("/api/gezocht", """{"opsporingsberichten":[{"titel":"G1"}]}"""),
             ("/api/gezochtepersonen", """{"opsporingsberichten":[{"titel":"P1"}]}"""),
             ("/api/eigenaargezocht", """{"opsporingsberichten":[{"titel":"E1","locaties":[{"latitude":52.9,"longitude":6.5}]}]}"""),
-            ("/api/gezochtdossiers", """{"opsporingsberichten":[{"titel":"D1","afbeeldingen":[{"url":"d.jpg"}]}]}"""));
+            ("/api/gezochtdossiers", """{"opsporingsberichten":[{"titel":"D1","afbeeldingen":[{"url":"d.jpg"}],"locaties":[{"latitude":52.9929,"longitude":6.5649}]}]}"""));
         var pol = new PolDataService(client);
 
         Assert.Equal("G1", (await pol.GetOpsporingsBerichten()).Single().titel);
         Assert.Equal("P1", (await pol.GetGezochtPersonen()).Single().titel);
         Assert.Equal(52.9f, (await pol.GetGezochtEigenaar()).Single().locaties.Single().latitude);
-        Assert.Equal("d.jpg", (await pol.GetGezochtDossiers()).Single().afbeeldingen.Single().url);
+        var dossier = (await pol.GetGezochtDossiers()).Single();
+        Assert.Equal("d.jpg", dossier.afbeeldingen.Single().url);
+        Assert.Equal(6.5649f, dossier.locaties.Single().longitude);
     }
 
     [Fact]
