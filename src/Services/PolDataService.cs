@@ -131,27 +131,27 @@ namespace RennoLia.Shared.Services
           );
             Console.WriteLine(dUrl);
 
-            Shared.CBS.WijkenEnBuurten.RootObject rowob =
+            Shared.CBS.WijkenEnBuurten.RootObject wijkenBuurtenRoot =
                           await _httpClient.GetFromJsonAsync<Shared.CBS.WijkenEnBuurten.RootObject>("https://dataderden.cbs.nl/ODataApi/odata/47022NED/WijkenEnBuurten?" +
                                                                $"$filter=" +
                                                                $"startswith(Key,'WK{mun}') or startswith(Key,'BU{mun}')");
 
-            var arrWijkenBuurten = rowob.value;
-            Shared.CBS.SoortMisdrijf.Rootobject row =
+            var arrWijkenBuurten = wijkenBuurtenRoot.value;
+            Shared.CBS.SoortMisdrijf.Rootobject soortMisdrijfRoot =
                    await _httpClient.GetFromJsonAsync<Shared.CBS.SoortMisdrijf.Rootobject>("https://dataderden.cbs.nl/ODataApi/odata/47022NED/SoortMisdrijf");
 
-            var arrSoortMijsdrijf = row.value;
+            var arrSoortMisdrijf = soortMisdrijfRoot.value;
 
 
-            Shared.CBS.MisdaadCijfersMaandelijks.Rootobject roowe =
+            Shared.CBS.MisdaadCijfersMaandelijks.Rootobject misdaadCijfersRoot =
                     await _httpClient.GetFromJsonAsync<Shared.CBS.MisdaadCijfersMaandelijks.Rootobject>(dUrl);
 
-            var mcm = roowe.value;
+            var mcm = misdaadCijfersRoot.value;
 
             // First throws if a row's crime type or area key is absent from the lookup tables.
             foreach (var mc in mcm)
             {
-                var sm = arrSoortMijsdrijf.Where(o => o.Key == mc.SoortMisdrijf).First();
+                var sm = arrSoortMisdrijf.Where(o => o.Key == mc.SoortMisdrijf).First();
                 var wenb = arrWijkenBuurten.Where(o => o.Key == mc.WijkenEnBuurten).First();
 
                 mc.SoortMisdrijfTitel = sm.Title;
