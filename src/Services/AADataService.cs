@@ -40,8 +40,7 @@ namespace RennoLia.Shared.Services
         //get Wijkdata on userid
         public async Task<WijkData> GetWijkDataForUser( string id)
         {
-            var returnvalue = await _httpClient.GetFromJsonAsync<WijkData>("wijk/WijkData/User?id="+id);
-            WijkData wd = returnvalue;
+            WijkData wd = await _httpClient.GetFromJsonAsync<WijkData>("wijk/WijkData/User?id="+id);
             
             WijkAgentObject wobj = await _httpClient.GetFromJsonAsync<WijkAgentObject>("api/wijkagenten", PolDataService.FeedReadOptions);
             // Keeps agents whose werkgebied contains the lower-cased wijkNaam with every "assen-"

@@ -77,7 +77,7 @@ namespace RennoLia.Shared.Services
             }
             catch (Exception e)
             {
-                throw new Exception("(OSM) Fout bij ophalen van adressen: " + e.Message.ToString());
+                throw new Exception("(OSM) Fout bij ophalen van adressen: " + e.Message);
             }
 
             List<AddressDetails> addresses = new List<AddressDetails>();
@@ -125,7 +125,7 @@ namespace RennoLia.Shared.Services
             }
             catch (Exception e)
             {
-                throw new Exception("(AA) Fout bij ophalen van adressen: " + e.Message.ToString());
+                throw new Exception("(AA) Fout bij ophalen van adressen: " + e.Message);
             }
 
             return returnValue;
