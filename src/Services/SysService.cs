@@ -29,7 +29,7 @@ namespace RennoLia.Shared.Services
         {
             try
             {
-                await _httpClient.GetAsync("api/sysm/SendSysMessage?msg=" + Uri.EscapeDataString(message));
+                await _httpClient.GetAsync("api/sysm/SendSysMessage?msg=" + Uri.EscapeDataString(message ?? string.Empty));
 
             }
             catch (Exception ex)
